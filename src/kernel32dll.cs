@@ -7,7 +7,7 @@ namespace Tools {
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	public static class Kernel32Dll {
-		[DllImport("kernel32.dll")] public static extern void CopyMemory(nint destination, nint source, nint length);
-		[DllImport("kernel32.dll")] public static extern void ZeroMemory(nint destination, nint length);
+		[DllImport("kernel32.dll", EntryPoint = "RtlMoveMemory")] public static extern void CopyMemory(nint destination, nint source, nint length);
+		[DllImport("kernel32.dll", EntryPoint = "RtlZeroMemory")] public static extern void ZeroMemory(nint destination, nint length);
 	}
 }
